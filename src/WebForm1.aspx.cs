@@ -8,8 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Infragistics.Web.UI.GridControls;
 using System.Web.UI.DataVisualization.Charting;
-using Infragistics.Web.UI.Framework;
-using Infragistics.Web.UI;
 
 namespace WebApplication1
 {
