@@ -67,7 +67,7 @@ namespace WebApplication1
 		    if (!this.Page.IsPostBack)
 		    {
                 int id;
-                bool v = false;
+                bool readOnly = false;
                 // The page always loads this one fixed plan record.
                 id = 87601;
 
@@ -76,7 +76,7 @@ namespace WebApplication1
 
                 // Only the plan and country identifiers are kept; the fiscal year, read-only flag,
                 // fund source and lock flag are accepted but not stored.
-                InitData(id,obj.FiscalYr, v,obj.FundSrcCd,obj.CntryID, false);
+                InitData(id,obj.FiscalYr, readOnly,obj.FundSrcCd,obj.CntryID, false);
                 BindData(enumTab.GeneralInfomation);
 		    }
 		}
