@@ -6,7 +6,7 @@ using Xunit;
 
 namespace WebApplication1.Tests
 {
-	/// <summary>The pages' jobs, through the site that start.sh started, as a browser uses it.</summary>
+	/// <summary>What the pages do, through the site that start.sh started, as a browser uses it.</summary>
 	public class SiteTests
 	{
 		private static readonly HttpClient objClient = new HttpClient { BaseAddress = new Uri("http://127.0.0.1:8080/"), Timeout = TimeSpan.FromMinutes(1) };
